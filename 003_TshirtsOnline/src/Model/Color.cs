@@ -1,0 +1,12 @@
+using System.Windows.Media;
+
+namespace TshirtsOnline.Model
+{
+	public enum Color
+	{
+		White,
+		Blue,
+		Orange,
+		Gray,
+	}
+}

@@ -1,0 +1,9 @@
+namespace TshirtsOnline.Model
+{
+	public enum Size
+	{
+		Small,
+		Medium,
+		Large
+	}
+}
