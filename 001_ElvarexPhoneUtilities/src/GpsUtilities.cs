@@ -8,7 +8,7 @@ namespace Elvarex.Phone.Utilities
     {
         public static GeoCoordinate GetCurrentPosition()
         {
-            GeoCoordinateWatcher watcher = new GeoCoordinateWatcher();
+            GeoCoordinateWatcher watcher = null;
             GeoCoordinate position = null;
             bool run = false;
 
@@ -19,7 +19,7 @@ namespace Elvarex.Phone.Utilities
 
                 watcher.StatusChanged += (se, ea) =>
                 {
-                    if (ea.Status == GeoPositionStatus.Initializing)
+                    if (ea.Status == GeoPositionStatus.Ready)
                     {
                         position = watcher.Position.Location;
                         watcher.Stop();
