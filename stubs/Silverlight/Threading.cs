@@ -1,12 +1,11 @@
-// Stand-in for Silverlight's DispatcherTimer, ticking on a System.Threading.Timer.
-using System.Threading;
+// Stand-in for Silverlight's DispatcherTimer.
 
-namespace System.Windows.Threading {
-    public class DispatcherTimer {
-        private Timer timer;
-        public TimeSpan Interval { get; set; }
-        public event EventHandler Tick;
-        public void Start() { timer = new Timer(_ => Tick?.Invoke(this, EventArgs.Empty), null, Interval, Interval); }
-        public void Stop() { timer?.Dispose(); }
-    }
+namespace System.Windows.Threading;
+
+public class DispatcherTimer {
+    private Timer timer;
+    public TimeSpan Interval { get; set; }
+    public event EventHandler Tick;
+    public void Start() => timer = new Timer(_ => Tick?.Invoke(this, EventArgs.Empty), null, Interval, Interval);
+    public void Stop() => timer?.Dispose();
 }

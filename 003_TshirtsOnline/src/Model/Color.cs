@@ -1,5 +1,3 @@
-using System.Windows.Media;
-
 namespace TshirtsOnline.Model
 {
 	public enum Color

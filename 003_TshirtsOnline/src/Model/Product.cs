@@ -1,0 +1,7 @@
+namespace TshirtsOnline.Model
+{
+	public class Product
+	{
+		public decimal Price { get; set; }
+	}
+}

@@ -1,0 +1,9 @@
+using System.Collections.ObjectModel;
+
+namespace TshirtsOnline.Model
+{
+	public class ShoppingBag
+	{
+		public ObservableCollection<ShoppingBagItem> ShoppingBagItems { get; } = new();
+	}
+}

@@ -1,0 +1,8 @@
+namespace TshirtsOnline.Model
+{
+	public class ShoppingBagItem
+	{
+		public Product Product { get; set; }
+		public int Quantity { get; set; }
+	}
+}
