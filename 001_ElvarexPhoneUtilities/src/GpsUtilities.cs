@@ -1,5 +1,6 @@
 using System.Device.Location;
 using System.Windows.Threading;
+using System.Threading;
 using System;
 
 namespace Elvarex.Phone.Utilities
@@ -54,12 +55,12 @@ namespace Elvarex.Phone.Utilities
 
             run = true;
 
-            while (run)
+            while (run && position == null)
             {
-                return position;
+                Thread.Sleep(100);
             }
 
-            return null;
+            return position;
         }
     }
 }

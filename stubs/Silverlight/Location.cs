@@ -25,11 +25,11 @@ public class GeoCoordinateWatcher {
     public GeoPosition<GeoCoordinate> Position { get; } = new();
     public event EventHandler<GeoPositionStatusChangedEventArgs> StatusChanged;
 
-    public void Start() {
+    public void Start() => Task.Run(() => {
         Report(GeoPositionStatus.Initializing);
         Position.Location = DeviceLocation;
         Report(DeviceLocation == null ? GeoPositionStatus.NoData : GeoPositionStatus.Ready);
-    }
+    });
 
     public void Stop() => Report(GeoPositionStatus.Disabled);
 
